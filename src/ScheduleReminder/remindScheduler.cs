@@ -264,6 +264,28 @@ namespace ScheduleReminder
 		}
 		private void SkinChangeItems_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) 
 		{
+            string buttonName = e.Item.Name;
+            switch (buttonName)
+            {
+                case "barButton_XP":
+                    UserLookAndFeel.Default.SetWindowsXPStyle();
+                    break;
+                case "barButton_Flat":
+                    UserLookAndFeel.Default.SetFlatStyle();
+                    break;
+                case "barButton_Ultra_Flat":
+                    UserLookAndFeel.Default.SetUltraFlatStyle();
+                    break;
+                case "barButton_Style3D":
+                    UserLookAndFeel.Default.SetStyle3D();
+                    break;
+                case "barButton_Office03":
+                    UserLookAndFeel.Default.SetOffice2003Style();
+                    break;
+                default:
+                    UserLookAndFeel.Default.SetSkinStyle(e.Item.Caption);
+                    break;
+            }
 		}
         private void remindScheduler_Load(object sender, EventArgs e)
         {
@@ -853,7 +875,7 @@ namespace ScheduleReminder
             this.bar2.OptionsBar.MultiLine = true;
             this.bar2.OptionsBar.UseWholeRow = true;
             this.bar2.Text = "主菜单";
-            this.bar2.Visible = false;
+            this.bar2.Visible = true;
             // 
             // skinChangeBarSubItem
             // 
