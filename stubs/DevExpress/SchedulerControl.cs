@@ -188,6 +188,9 @@ namespace DevExpress.XtraScheduler
 		}
 	}
 
+	/// <summary>
+	/// 周视图:Start 所在周的7天,分两列
+	/// </summary>
 	public class WeekView : SchedulerViewBase
 	{
 		public bool DateTimeScrollbarVisible { get; set; }
@@ -200,6 +203,11 @@ namespace DevExpress.XtraScheduler
 		internal override int DayCount(DateTime start)
 		{
 			return 7;
+		}
+
+		internal override int ColumnCount(DateTime start)
+		{
+			return 2;
 		}
 	}
 
@@ -401,7 +409,7 @@ namespace DevExpress.XtraScheduler
 			this.appointmentBounds.Clear();
 			TimeIntervalCollection days = this.ActiveView.GetVisibleIntervals();
 			int columns = this.ActiveView.ColumnCount(this.start.Date);
-			int rows = days.Count / columns;
+			int rows = (days.Count + columns - 1) / columns;
 			int lineHeight = this.Font.Height + 4;
 			List<Appointment> appointments = new List<Appointment>(this.storage.Appointments.Items);
 			appointments.Sort(delegate(Appointment a, Appointment b) { return a.Start.CompareTo(b.Start); });
