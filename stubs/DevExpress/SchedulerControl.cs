@@ -264,19 +264,16 @@ namespace DevExpress.XtraScheduler
 		private readonly WeekView weekView = new WeekView();
 		private readonly MonthView monthView = new MonthView();
 		private readonly TimelineView timelineView = new TimelineView();
-
-		internal SchedulerViewRepository(SchedulerControl control)
-		{
-			foreach (SchedulerViewBase view in this.All)
-				view.Control = control;
-		}
-
 		/// <summary>
 		/// 各视图,按 SchedulerViewType 的次序
 		/// </summary>
-		internal SchedulerViewBase[] All
+		internal readonly SchedulerViewBase[] All;
+
+		internal SchedulerViewRepository(SchedulerControl control)
 		{
-			get { return new SchedulerViewBase[] { this.dayView, this.workWeekView, this.weekView, this.monthView, this.timelineView }; }
+			this.All = new SchedulerViewBase[] { this.dayView, this.workWeekView, this.weekView, this.monthView, this.timelineView };
+			foreach (SchedulerViewBase view in this.All)
+				view.Control = control;
 		}
 
 		public DayView DayView
