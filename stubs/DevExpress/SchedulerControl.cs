@@ -135,8 +135,9 @@ namespace DevExpress.XtraScheduler
 		public TimeIntervalCollection GetVisibleIntervals()
 		{
 			DateTime start = this.Control.Start.Date;
+			int count = this.DayCount(start);
 			TimeIntervalCollection intervals = new TimeIntervalCollection();
-			for (DateTime day = this.FirstDay(start); intervals.Count < this.DayCount(start); day = day.AddDays(1))
+			for (DateTime day = this.FirstDay(start); intervals.Count < count; day = day.AddDays(1))
 				intervals.Add(new TimeInterval(day, day.AddDays(1)));
 			return intervals;
 		}
