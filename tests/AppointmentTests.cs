@@ -49,6 +49,32 @@ namespace ScheduleReminder.Tests
 					Assert.Equal(new DateTime(2008, 9, 22, 9, 0, 0), loaded.Start);
 					Assert.Equal("会议室", loaded.Location);
 				}
+
+				// 读不出的资源文件:提示错误,之后的修改不覆盖原有日程
+				File.WriteAllText("resources.xml", "<Items>");
+				int messages = 0;
+				using (Timer closer = new Timer())
+				{
+					closer.Interval = 100;
+					closer.Tick += (sender, e) =>
+					{
+						foreach (Form form in Application.OpenForms)
+							if (form.Modal)
+							{
+								messages++;
+								form.Close();
+								break;
+							}
+					};
+					closer.Start();
+					using (Hosted hosted = new Hosted(new DateTime(2008, 9, 21)))
+					{
+						closer.Stop();
+						hosted.Field<SchedulerStorage>("storageComponent").Appointments.Items.Add(NewAppointment("看牙", new DateTime(2008, 9, 24, 15, 0, 0)));
+					}
+				}
+				Assert.Equal(1, messages);
+				Assert.Contains("开会", File.ReadAllText("appointments.xml"));
 			}
 			finally
 			{

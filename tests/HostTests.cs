@@ -20,6 +20,7 @@ namespace ScheduleReminder.Tests
 				Assert.Same(form, control.Parent);
 				Assert.Equal(DockStyle.Fill, control.Dock);
 				Assert.Equal("True", component.Initialize(""));
+				Assert.Equal(DateTime.Today, ((SchedulerControl)Hosted.Get(control, "schedulerComponent")).Start);
 
 				Assert.Equal("true", component.SetPropertyValue("startdate", new DateTime(2010, 5, 6)));
 				Assert.Equal(new DateTime(2010, 5, 6), ((SchedulerControl)Hosted.Get(control, "schedulerComponent")).Start);

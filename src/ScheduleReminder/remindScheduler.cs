@@ -30,6 +30,10 @@ namespace ScheduleReminder
         /// 已经添加节气假日的年份,避免重复添加
         /// </summary>
         private ArrayList haveAddFeastDay = new ArrayList();
+        /// <summary>
+        /// 日程文件读取失败时不再写入,以免覆盖原有日程
+        /// </summary>
+        private bool readXmlFailed;
 
 
 		#region Designer generated code
@@ -234,7 +238,7 @@ namespace ScheduleReminder
 			// Init Common
 			//
 			ApplyGlobalUIResource();
-            this.m_StartDate = System.DateTime.Today;
+            this.StartDate = System.DateTime.Today;
 		}
         
 		
@@ -297,8 +301,13 @@ namespace ScheduleReminder
                 this.storageComponent.Resources.Items.ReadXml("resources.xml");
                 this.storageComponent.Appointments.Items.ReadXml("appointments.xml");
             }
-            catch
+            catch (System.IO.FileNotFoundException)
             {
+            }
+            catch (Exception error)
+            {
+                this.readXmlFailed = true;
+                MessageBox.Show("日程文件读取失败,本次的修改不会保存:" + error.Message, Application.ProductName);
             }
         }
 
@@ -554,6 +563,8 @@ namespace ScheduleReminder
 
         private void OnApptChangedInsertedDeleted(object sender, PersistentObjectsEventArgs e)
         {
+            if (this.readXmlFailed)
+                return;
             this.storageComponent.Appointments.Items.WriteXml("appointments.xml");
             this.storageComponent.Resources.Items.WriteXml("resources.xml");
         }
