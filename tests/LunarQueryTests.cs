@@ -44,6 +44,8 @@ namespace ScheduleReminder.Tests
 		{
 			Assert.Contains("阳历日期：2008-09-14（星期日）", Query("btnQueryDate", Lunar("2008/8/15", false)));
 			Assert.Contains("阳历日期：2006-08-08", Query("btnQueryDate", Lunar("2006/7/15", false)));
+			// 阳历没有2月30日,农历2009年二月有
+			Assert.Contains("阳历日期：2009-03-26", Query("btnQueryDate", Lunar("2009/2/30", false)));
 			string leap = Query("btnQueryDate", Lunar("2006/7/15", true));
 			Assert.Contains("阳历日期：2006-09-07", leap);
 			Assert.Contains("农历日期：二〇〇六年闰七月十五日", leap);

@@ -50,7 +50,9 @@ namespace ScheduleReminder.Lunar
 				return;
 			}
 
-			DateTime queryTextDateTime=Convert.ToDateTime(this.queryText.Text);
+			// 农历日期按 年/月/日 读取,日取自文本:阳历没有的日子(如2月30日)农历可能有
+			string[] queryTextParts = this.queryText.Text.Split('/');
+			DateTime queryTextDateTime=new DateTime(System.Globalization.CultureInfo.CurrentCulture.Calendar.ToFourDigitYear(Convert.ToInt32(queryTextParts[0])), Convert.ToInt32(queryTextParts[1]), 1);
 
 			if (queryTextDateTime.Year > 2050 || queryTextDateTime.Year < 1950)
 			{
@@ -59,7 +61,7 @@ namespace ScheduleReminder.Lunar
 				return;
 			}
 
-			int nDate = queryTextDateTime.Day;
+			int nDate = Convert.ToInt32(queryTextParts[2]);
 			int nMonth = queryTextDateTime.Month;
 			int nYear = queryTextDateTime.Year;
 
