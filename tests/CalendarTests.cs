@@ -67,6 +67,9 @@ namespace ScheduleReminder.Tests
 				MonthCalendar navigator = hosted.Field<MonthCalendar>("scheduleDateNavigator");
 				int startYearCount = scheduler.WorkDays.Count;
 
+				// 一月的月视图从上一年十二月下旬开始
+				navigator.SetDate(new DateTime(2009, 1, 10));
+				Assert.Contains(scheduler.WorkDays, d => ((Holiday)d).Date == new DateTime(2009, 1, 1) && ((Holiday)d).DisplayName == "元旦");
 				navigator.SetDate(new DateTime(2009, 3, 10));
 				Assert.Equal(new DateTime(2009, 3, 10), scheduler.Start);
 				Assert.Equal(startYearCount * 2, scheduler.WorkDays.Count);
@@ -76,6 +79,9 @@ namespace ScheduleReminder.Tests
 				navigator.SetDate(new DateTime(2009, 6, 1));
 				Assert.Equal(startYearCount * 2, scheduler.WorkDays.Count);
 			}
+			// 启动时所见的各天跨入下一年
+			using (Hosted hosted = new Hosted(new DateTime(2008, 12, 21)))
+				Assert.Contains(hosted.Field<SchedulerControl>("schedulerComponent").WorkDays, d => ((Holiday)d).Date == new DateTime(2009, 1, 1));
 		}
 
 		[Fact]

@@ -296,6 +296,7 @@ namespace ScheduleReminder
             this.starYear = this.schedulerComponent.Start.Year;
             this.AddFeastDay(this.starYear);
             this.AddSolarTerm(this.starYear);
+            this.schedulerComponent_VisibleIntervalChanged(this, EventArgs.Empty);
             try
             {
                 this.storageComponent.Resources.Items.ReadXml("resources.xml");
@@ -398,14 +399,17 @@ namespace ScheduleReminder
         {
             if (this.starYear != 0)
             {
-                int currentYear = this.schedulerComponent.ActiveView.GetVisibleIntervals().Start.Year;
-                if (currentYear != this.starYear)
+                TimeIntervalCollection visibleIntervals = this.schedulerComponent.ActiveView.GetVisibleIntervals();
+                foreach (int currentYear in new int[] { visibleIntervals.Start.Year, visibleIntervals.End.Year })
                 {
-                    if (!this.haveAddFeastDay.Contains(currentYear))
+                    if (currentYear != this.starYear)
                     {
-                        this.AddFeastDay(currentYear);
-                        this.AddSolarTerm(currentYear);
-                        this.haveAddFeastDay.Add(currentYear);
+                        if (!this.haveAddFeastDay.Contains(currentYear))
+                        {
+                            this.AddFeastDay(currentYear);
+                            this.AddSolarTerm(currentYear);
+                            this.haveAddFeastDay.Add(currentYear);
+                        }
                     }
                 }
             }

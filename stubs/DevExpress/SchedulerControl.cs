@@ -74,6 +74,11 @@ namespace DevExpress.XtraScheduler
 		{
 			get { return this[0].Start; }
 		}
+
+		public DateTime End
+		{
+			get { return this[this.Count - 1].End; }
+		}
 	}
 
 	public class WorkDay
