@@ -317,8 +317,7 @@ namespace ScheduleReminder
             SchedulerHeader schedulerHeader = e.ObjectInfo as SchedulerHeader;
             if (schedulerHeader != null)
             {
-                DateTime dt = schedulerHeader.Interval.Start;
-                DateTime dtDate = dt.Date;
+                DateTime dtDate = schedulerHeader.Interval.Start.Date;
                 ChineseCalendar.ChineseCalendarInfo chineseCalendarInfo = new ChineseCalendar.ChineseCalendarInfo(dtDate);
                 Holiday holiday = this.FindHoliday(dtDate);
                 if(holiday != null )
@@ -425,12 +424,10 @@ namespace ScheduleReminder
                 MessageBox.Show("公元纪年应该介于1901和2100之间!", Application.ProductName);
                 return;
             }
-            Holiday holiday;
             Holiday[] feastDays = this.FeastDayOfYear(year);
             for (int i = 0; i < feastDays.Length; i++)
             {
-                holiday = feastDays[i];
-                this.schedulerComponent.WorkDays.Add(holiday);
+                this.schedulerComponent.WorkDays.Add(feastDays[i]);
             }
         }
         /// <summary>
@@ -439,11 +436,9 @@ namespace ScheduleReminder
         private void AddSolarTerm(int year)
         {
             Holiday[] terms = this.TermOfYear(year);
-            Holiday holy;
             foreach (Holiday holiday in terms)
             {
-                holy = holiday;
-                this.schedulerComponent.WorkDays.Add(holy);
+                this.schedulerComponent.WorkDays.Add(holiday);
             }
         }
         /// <summary>
@@ -451,10 +446,6 @@ namespace ScheduleReminder
         /// </summary>
         private Holiday[] FeastDayOfYear(int year)
         {
-            ChineseCalendar.SolarTerm solarTerm = new ChineseCalendar.SolarTerm(year);
-            DateTime[] tempTime = solarTerm.SolarTermsTime;
-            string[] tempName = solarTerm.TermsName;
-
             Holiday[] feastDayOfYear;
             feastDayOfYear = new Holiday[]
 				{
