@@ -61,14 +61,14 @@ namespace ScheduleReminder.Lunar
 				return;
 			}
 
-			int nDate = Convert.ToInt32(queryTextParts[2]);
+			int nDay = Convert.ToInt32(queryTextParts[2]);
 			int nMonth = queryTextDateTime.Month;
 			int nYear = queryTextDateTime.Year;
 
 			try
 			{
 				ChineseCalendar.ChineseCalendarInfo ccInfo = 
-					ChineseCalendar.ChineseCalendarInfo.FromLunarDate(nYear, nMonth, nDate, this.checkLunarMonth.Checked);
+					ChineseCalendar.ChineseCalendarInfo.FromLunarDate(nYear, nMonth, nDay, this.checkLunarMonth.Checked);
 				this.GetInfoFromChineseCalendarInfo(ccInfo);
 			}
 			catch (Exception exp)
@@ -91,9 +91,9 @@ namespace ScheduleReminder.Lunar
 				return;
 			}
 
-			DateTime today_DT=Convert.ToDateTime(queryDate.Text);
+			DateTime solarDate=Convert.ToDateTime(queryDate.Text);
 
-			if (today_DT.Year > 2050 || today_DT.Year < 1950)
+			if (solarDate.Year > 2050 || solarDate.Year < 1950)
 			{
 				MessageBox.Show("只能查询1950年--2050年间的数据", Application.ProductName);
 				this.queryDate.Focus();
@@ -102,7 +102,7 @@ namespace ScheduleReminder.Lunar
 
 			try
 			{
-				ChineseCalendar.ChineseCalendarInfo ccInfo = new ScheduleReminder.ChineseCalendar.ChineseCalendarInfo(today_DT);
+				ChineseCalendar.ChineseCalendarInfo ccInfo = new ScheduleReminder.ChineseCalendar.ChineseCalendarInfo(solarDate);
 				this.GetInfoFromChineseCalendarInfo(ccInfo);
 			}
 			catch (Exception exp)
